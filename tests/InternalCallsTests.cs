@@ -64,7 +64,7 @@ public class InternalCallsTests
     }
 
     private static byte[] Value(int index) =>
-        Enumerable.Range(0, ValueSize).Select(b => (byte)(index * ValueSize + b + 1)).ToArray();
+        Enumerable.Range(0, ValueSize).Select(b => (byte)((index + 1) * (b + 1))).ToArray();
 
     [Fact]
     public void ErrorsReachTheCallerAsManagedExceptions()
