@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.InteropServices.ComTypes;
-using UnityEngine;
 using WinRTBridge;
 
 namespace UnityEngineProxy
